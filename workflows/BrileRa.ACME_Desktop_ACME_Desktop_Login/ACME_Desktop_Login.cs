@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from ACME_Desktop\ACME_Desktop_Login.xaml.
+namespace BrileRa.ACME_Desktop {
+    public class ACME_Desktop_Login : System.Activities.Activity {
+    }
+}

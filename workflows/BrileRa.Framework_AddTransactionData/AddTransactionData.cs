@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from Framework\AddTransactionData.xaml.
+namespace BrileRa.Framework {
+    public class AddTransactionData : System.Activities.Activity {
+    }
+}

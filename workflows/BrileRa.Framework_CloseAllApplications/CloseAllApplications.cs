@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from Framework\CloseAllApplications.xaml.
+namespace BrileRa.Framework {
+    public class CloseAllApplications : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from Framework\GetTransactionData.xaml.
+namespace BrileRa.Framework {
+    public class GetTransactionData : System.Activities.Activity {
+    }
+}

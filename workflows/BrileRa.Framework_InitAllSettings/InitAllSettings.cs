@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from Framework\InitAllSettings.xaml.
+namespace BrileRa.Framework {
+    public class InitAllSettings : System.Activities.Activity {
+    }
+}

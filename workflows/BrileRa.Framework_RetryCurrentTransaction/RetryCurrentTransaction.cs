@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from Framework\RetryCurrentTransaction.xaml.
+namespace BrileRa.Framework {
+    public class RetryCurrentTransaction : System.Activities.Activity {
+    }
+}

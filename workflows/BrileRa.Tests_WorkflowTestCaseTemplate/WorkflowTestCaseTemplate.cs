@@ -1,0 +1,5 @@
+// Placeholder for the workflow compiled from Tests\WorkflowTestCaseTemplate.xaml.
+namespace BrileRa.Tests {
+    public class WorkflowTestCaseTemplate : System.Activities.Activity {
+    }
+}
